@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class ToggleActive : MonoBehaviour
+{
+    public GameObject targetObject;
+
+    public void ToggleObjectActive()
+    {
+        targetObject.SetActive(!targetObject.activeSelf);
+    }
+}
