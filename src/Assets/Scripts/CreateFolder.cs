@@ -8,7 +8,7 @@ public class CreateFolder : MonoBehaviour
 
     public void CreateNewFolder()
     {
-        string folderPath = Path.Combine(Path.Combine(Application.dataPath, parentFolderName), folderName);
+        string folderPath = Path.Combine(Application.dataPath, parentFolderName, folderName);
 
         // Проверяем, существует ли папка
         if (!Directory.Exists(folderPath))
